@@ -17,11 +17,9 @@ public class k_CameraControlyeni : MonoBehaviour
 
     public virtual void Update()
     {
-        int num = 0;
-
-        if (Input.touchCount != num)
+        if (Input.touchCount != 0)
         {
-            for (int i = num; i < Input.touchCount; i++)
+            for (int i = 0; i < Input.touchCount; i++)
             {
                 var touch = Input.touches[i];
 
